@@ -8,7 +8,7 @@ namespace FenmeVik.Languages {
     // con l'opzione /str oppure ricompilare il progetto VS.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class LocalizedStrings3 {
+    internal partial class LocalizedStrings3 {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
