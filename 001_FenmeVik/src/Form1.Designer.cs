@@ -108,6 +108,7 @@ namespace FenmeVik
             this.tabControl.Location = new System.Drawing.Point(3, 3);
             this.tabControl.Name = "tabControl";
             this.tabControl.SelectedIndex = 0;
+            this.tabControl.ShowToolTips = true;
             this.tabControl.Size = new System.Drawing.Size(778, 509);
             this.tabControl.TabIndex = 0;
             // 
@@ -119,7 +120,7 @@ namespace FenmeVik
             this.tabPage1.Size = new System.Drawing.Size(770, 483);
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "New 1";
-            this.tabPage1.ToolTipText = "New 1";
+            this.tabPage1.ToolTipText = "New document";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // editorTextBox

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using FenmeVik.Utils;
+using FenmeVik.Utils.Language;
 
 namespace FenmeVik
 {
@@ -9,6 +10,9 @@ namespace FenmeVik
         public Form1()
         {
             InitializeComponent();
+
+            Text = LanguageUtil.GetCurrentLanguageString("Title", Name);
+            LanguageUtil.CicleControls(Name, Controls, false);
         }
 
         internal static string GetAboutText()
