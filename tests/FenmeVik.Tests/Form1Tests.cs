@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -43,10 +44,11 @@ namespace FenmeVik.Tests
         [Fact]
         public void AboutTextCarriesVersionAndConfiguration()
         {
-            string about = Form1.GetAboutText();
+            string about = Form1.GetAboutText(AppDomain.CurrentDomain.BaseDirectory);
 
             Assert.Contains(typeof(Form1).Assembly.GetName().Version.ToString(), about);
             Assert.Matches(new Regex(@"\((Debug|Release)\)"), about);
+            Assert.Contains("iTextSharp " + typeof(iTextSharp.text.Document).Assembly.GetName().Version, about);
         }
     }
 }
