@@ -14,21 +14,23 @@ namespace FenmeVik.Utils {
         internal static void SaveText(string fileName, string fileTitle, string text) {
             Document document = new Document();
             FileStream fileStream = File.Create(fileName);
-            PdfWriter.GetInstance(document, fileStream);
-            document.Open();
-            document.AddTitle(fileTitle);
-            document.AddCreationDate();
-            document.AddCreator("FenmeVik " + AssemblyUtil.AssemblyVersion);
-            document.Add(new Paragraph(text));
+            try {
+                PdfWriter.GetInstance(document, fileStream);
+                document.Open();
+                document.AddTitle(fileTitle);
+                document.AddCreationDate();
+                document.AddCreator("FenmeVik " + AssemblyUtil.AssemblyVersion);
+                document.Add(new Paragraph(text));
 
-            //Close the document
-            if (document.IsOpen()) {
-                // Finishes the PDF, so it must run before the stream is disposed.
-                document.CloseDocument();
+                //Close the document
+                if (document.IsOpen()) {
+                    // Finishes the PDF, so it must run before the stream is disposed.
+                    document.CloseDocument();
+                }
+            } finally {
+                //Close the file stream, also when writing the document throws
+                fileStream.Dispose();
             }
-
-            //Close the file stream
-            fileStream.Dispose();
         }
 
         internal static string ExtractText(string fileName, out bool success) {
