@@ -41,7 +41,7 @@ namespace iTextSharp.text
         /// <summary>
         /// Finishes the PDF and closes the writer's stream.
         /// </summary>
-        public void CloseDocument()
+        public void Close()
         {
             Inner.Close();
         }

@@ -25,7 +25,7 @@ namespace FenmeVik.Utils {
                 //Close the document
                 if (document.IsOpen()) {
                     // Finishes the PDF, so it must run before the stream is disposed.
-                    document.CloseDocument();
+                    document.Close();
                 }
             } finally {
                 //Close the file stream, also when writing the document throws
