@@ -22,11 +22,11 @@ namespace FenmeVik.Utils.Language
             switch (CultureInfo.CurrentUICulture.TwoLetterISOLanguageName)
             {
                 case "es":
-                    return LocalizedStrings.ResourceManager;
+                    return SpanishResources.ResourceManager;
                 case "fr":
-                    return LocalizedStrings2.ResourceManager;
+                    return FrenchResources.ResourceManager;
                 case "it":
-                    return LocalizedStrings3.ResourceManager;
+                    return ItalianResources.ResourceManager;
                 default:
                     return EnglishResources.ResourceManager;
             }

@@ -1,5 +1,5 @@
 namespace FenmeVik.Languages {
-    internal partial class LocalizedStrings {
+    internal partial class SpanishResources {
         
         internal static string Splash_doNotShowCheckBox {
             get {

@@ -1,42 +1,120 @@
 namespace FenmeVik.Languages {
-    internal partial class EnglishResources {
-
+    internal partial class SpanishResources {
+        
+        internal static string MoveLines_Title {
+            get {
+                return ResourceManager.GetString("MoveLines_Title", resourceCulture);
+            }
+        }
+        
+        internal static string MoveLines_upRadioButton {
+            get {
+                return ResourceManager.GetString("MoveLines_upRadioButton", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_cancelButton {
+            get {
+                return ResourceManager.GetString("NameEntry_cancelButton", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("NameEntry_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("NameEntry_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("NameEntry_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_fileNameLabel_DropboxFileDialog {
+            get {
+                return ResourceManager.GetString("NameEntry_fileNameLabel_DropboxFileDialog", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_fileNameLabel_ZipExtract {
+            get {
+                return ResourceManager.GetString("NameEntry_fileNameLabel_ZipExtract", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_okButton_DropboxFileDialog {
+            get {
+                return ResourceManager.GetString("NameEntry_okButton_DropboxFileDialog", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_okButton_ZipExtract {
+            get {
+                return ResourceManager.GetString("NameEntry_okButton_ZipExtract", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("NameEntry_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string NameEntry_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("NameEntry_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string NameEntry_Title_DropboxFileDialog {
             get {
                 return ResourceManager.GetString("NameEntry_Title_DropboxFileDialog", resourceCulture);
             }
         }
-
+        
         internal static string NameEntry_Title_ZipExtract {
             get {
                 return ResourceManager.GetString("NameEntry_Title_ZipExtract", resourceCulture);
             }
         }
-
+        
+        internal static string NameEntry_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("NameEntry_undoToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string NoteManager_AlreadyExists {
             get {
                 return ResourceManager.GetString("NoteManager_AlreadyExists", resourceCulture);
             }
         }
-
+        
         internal static string NoteManager_ErrorCreation {
             get {
                 return ResourceManager.GetString("NoteManager_ErrorCreation", resourceCulture);
             }
         }
-
+        
         internal static string NoteManager_ErrorReading {
             get {
                 return ResourceManager.GetString("NoteManager_ErrorReading", resourceCulture);
             }
         }
-
+        
         internal static string NoteManager_ErrorRemoving {
             get {
                 return ResourceManager.GetString("NoteManager_ErrorRemoving", resourceCulture);
             }
         }
-
+        
         internal static string NoteManager_LineNumbersDisabled {
             get {
                 return ResourceManager.GetString("NoteManager_LineNumbersDisabled", resourceCulture);
@@ -156,13 +234,13 @@ namespace FenmeVik.Languages {
                 return ResourceManager.GetString("notePanel_xMLFileToolStripMenuItem", resourceCulture);
             }
         }
-
+        
         internal static string OptionManager_ConnectionTimeout {
             get {
                 return ResourceManager.GetString("OptionManager_ConnectionTimeout", resourceCulture);
             }
         }
-
+        
         internal static string OptionManager_SureReset {
             get {
                 return ResourceManager.GetString("OptionManager_SureReset", resourceCulture);
@@ -295,6 +373,18 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Options_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Options_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Options_copyToolStripMenuItem1 {
+            get {
+                return ResourceManager.GetString("Options_copyToolStripMenuItem1", resourceCulture);
+            }
+        }
+        
         internal static string Options_createBackupCheckBox {
             get {
                 return ResourceManager.GetString("Options_createBackupCheckBox", resourceCulture);
@@ -304,6 +394,12 @@ namespace FenmeVik.Languages {
         internal static string Options_customBrowserRadioButton {
             get {
                 return ResourceManager.GetString("Options_customBrowserRadioButton", resourceCulture);
+            }
+        }
+        
+        internal static string Options_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Options_cutToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -325,6 +421,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Options_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Options_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Options_destinationLanguageLabel {
             get {
                 return ResourceManager.GetString("Options_destinationLanguageLabel", resourceCulture);
@@ -336,13 +438,13 @@ namespace FenmeVik.Languages {
                 return ResourceManager.GetString("Options_domainLabel", resourceCulture);
             }
         }
-
+        
         internal static string Options_DPDefaultDirCharNotAllowed {
             get {
                 return ResourceManager.GetString("Options_DPDefaultDirCharNotAllowed", resourceCulture);
             }
         }
-
+        
         internal static string Options_dropboxDeleteCheckBox {
             get {
                 return ResourceManager.GetString("Options_dropboxDeleteCheckBox", resourceCulture);
@@ -648,46 +750,10 @@ namespace FenmeVik.Languages {
                 return ResourceManager.GetString("Options_noteLabel", resourceCulture);
             }
         }
-
+        
         internal static string Options_noteLanguageLabel {
             get {
                 return ResourceManager.GetString("Options_noteLanguageLabel", resourceCulture);
-            }
-        }
-
-        internal static string Options_noteModeGroupBox1 {
-            get {
-                return ResourceManager.GetString("Options_noteModeGroupBox1", resourceCulture);
-            }
-        }
-        
-        internal static string Options_noteModeInfoLabel {
-            get {
-                return ResourceManager.GetString("Options_noteModeInfoLabel", resourceCulture);
-            }
-        }
-        
-        internal static string Options_noteModeNode {
-            get {
-                return ResourceManager.GetString("Options_noteModeNode", resourceCulture);
-            }
-        }
-        
-        internal static string Options_noteModeSizeLabel {
-            get {
-                return ResourceManager.GetString("Options_noteModeSizeLabel", resourceCulture);
-            }
-        }
-        
-        internal static string Options_noteModeSizeXLabel {
-            get {
-                return ResourceManager.GetString("Options_noteModeSizeXLabel", resourceCulture);
-            }
-        }
-        
-        internal static string Options_noteModeTabsCheckBox {
-            get {
-                return ResourceManager.GetString("Options_noteModeTabsCheckBox", resourceCulture);
             }
         }
         
@@ -736,6 +802,18 @@ namespace FenmeVik.Languages {
         internal static string Options_passwordLabel {
             get {
                 return ResourceManager.GetString("Options_passwordLabel", resourceCulture);
+            }
+        }
+        
+        internal static string Options_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Options_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Options_pasteToolStripMenuItem1 {
+            get {
+                return ResourceManager.GetString("Options_pasteToolStripMenuItem1", resourceCulture);
             }
         }
         
@@ -793,12 +871,6 @@ namespace FenmeVik.Languages {
             }
         }
         
-        internal static string Options_searchGroupBox2 {
-            get {
-                return ResourceManager.GetString("Options_searchGroupBox2", resourceCulture);
-            }
-        }
-        
         internal static string Options_searchHistoryLabel {
             get {
                 return ResourceManager.GetString("Options_searchHistoryLabel", resourceCulture);
@@ -811,24 +883,18 @@ namespace FenmeVik.Languages {
             }
         }
         
-        internal static string Options_searchReturnLabel {
+        internal static string Options_selectAllToolStripMenuItem {
             get {
-                return ResourceManager.GetString("Options_searchReturnLabel", resourceCulture);
+                return ResourceManager.GetString("Options_selectAllToolStripMenuItem", resourceCulture);
             }
         }
         
-        internal static string Options_searchReturnRadioButton1 {
+        internal static string Options_selectAllToolStripMenuItem1 {
             get {
-                return ResourceManager.GetString("Options_searchReturnRadioButton1", resourceCulture);
+                return ResourceManager.GetString("Options_selectAllToolStripMenuItem1", resourceCulture);
             }
         }
         
-        internal static string Options_searchReturnRadioButton2 {
-            get {
-                return ResourceManager.GetString("Options_searchReturnRadioButton2", resourceCulture);
-            }
-        }
-
         internal static string Options_sendToCheckBox {
             get {
                 return ResourceManager.GetString("Options_sendToCheckBox", resourceCulture);
@@ -973,6 +1039,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Options_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Options_undoToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Options_updateGroupBox1 {
             get {
                 return ResourceManager.GetString("Options_updateGroupBox1", resourceCulture);
@@ -1081,6 +1153,24 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string PadText_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("PadText_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("PadText_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("PadText_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string PadText_helpLabel {
             get {
                 return ResourceManager.GetString("PadText_helpLabel", resourceCulture);
@@ -1105,117 +1195,9 @@ namespace FenmeVik.Languages {
             }
         }
         
-        internal static string PadText_rightCheckBox {
+        internal static string PadText_pasteToolStripMenuItem {
             get {
-                return ResourceManager.GetString("PadText_rightCheckBox", resourceCulture);
-            }
-        }
-        
-        internal static string PadText_selectedTextRadioButton {
-            get {
-                return ResourceManager.GetString("PadText_selectedTextRadioButton", resourceCulture);
-            }
-        }
-        
-        internal static string PadText_Title {
-            get {
-                return ResourceManager.GetString("PadText_Title", resourceCulture);
-            }
-        }
-        
-        internal static string PadText_whiteCharacterLabel {
-            get {
-                return ResourceManager.GetString("PadText_whiteCharacterLabel", resourceCulture);
-            }
-        }
-        
-        internal static string PadText_widthLabel {
-            get {
-                return ResourceManager.GetString("PadText_widthLabel", resourceCulture);
-            }
-        }
-
-        internal static string PasswordUtil_NoValue {
-            get {
-                return ResourceManager.GetString("PasswordUtil_NoValue", resourceCulture);
-            }
-        }
-
-        internal static string PromptManager_Date {
-            get {
-                return ResourceManager.GetString("PromptManager_Date", resourceCulture);
-            }
-        }
-
-        internal static string PromptManager_Error {
-            get {
-                return ResourceManager.GetString("PromptManager_Error", resourceCulture);
-            }
-        }
-
-        internal static string PromptManager_NotFindPath {
-            get {
-                return ResourceManager.GetString("PromptManager_NotFindPath", resourceCulture);
-            }
-        }
-
-        internal static string PromptManager_Time {
-            get {
-                return ResourceManager.GetString("PromptManager_Time", resourceCulture);
-            }
-        }
-
-        internal static string PromptManager_UnrecognizedCommand {
-            get {
-                return ResourceManager.GetString("PromptManager_UnrecognizedCommand", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYN_noButton {
-            get {
-                return ResourceManager.GetString("QuestionYN_noButton", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYN_Title {
-            get {
-                return ResourceManager.GetString("QuestionYN_Title", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYN_yesButton {
-            get {
-                return ResourceManager.GetString("QuestionYN_yesButton", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYNC_cancelButton {
-            get {
-                return ResourceManager.GetString("QuestionYNC_cancelButton", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYNC_noButton {
-            get {
-                return ResourceManager.GetString("QuestionYNC_noButton", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYNC_Title {
-            get {
-                return ResourceManager.GetString("QuestionYNC_Title", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYNC_yesButton {
-            get {
-                return ResourceManager.GetString("QuestionYNC_yesButton", resourceCulture);
-            }
-        }
-        
-        internal static string QuestionYNNAC_cancelButton {
-            get {
-                return ResourceManager.GetString("QuestionYNNAC_cancelButton", resourceCulture);
+                return ResourceManager.GetString("PadText_pasteToolStripMenuItem", resourceCulture);
             }
         }
     }

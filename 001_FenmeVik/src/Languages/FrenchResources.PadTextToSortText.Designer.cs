@@ -1,5 +1,151 @@
 namespace FenmeVik.Languages {
-    internal partial class LocalizedStrings3 {
+    internal partial class FrenchResources {
+        
+        internal static string PadText_rightCheckBox {
+            get {
+                return ResourceManager.GetString("PadText_rightCheckBox", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("PadText_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_selectedTextRadioButton {
+            get {
+                return ResourceManager.GetString("PadText_selectedTextRadioButton", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_Title {
+            get {
+                return ResourceManager.GetString("PadText_Title", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_toolStripMenuItem1 {
+            get {
+                return ResourceManager.GetString("PadText_toolStripMenuItem1", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_toolStripMenuItem2 {
+            get {
+                return ResourceManager.GetString("PadText_toolStripMenuItem2", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_toolStripMenuItem3 {
+            get {
+                return ResourceManager.GetString("PadText_toolStripMenuItem3", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("PadText_undoToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_whiteCharacterLabel {
+            get {
+                return ResourceManager.GetString("PadText_whiteCharacterLabel", resourceCulture);
+            }
+        }
+        
+        internal static string PadText_widthLabel {
+            get {
+                return ResourceManager.GetString("PadText_widthLabel", resourceCulture);
+            }
+        }
+
+        internal static string PasswordUtil_NoValue
+        {
+            get
+            {
+                return ResourceManager.GetString("PasswordUtil_NoValue", resourceCulture);
+            }
+        }
+        
+        internal static string PromptManager_Date {
+            get {
+                return ResourceManager.GetString("PromptManager_Date", resourceCulture);
+            }
+        }
+        
+        internal static string PromptManager_Error {
+            get {
+                return ResourceManager.GetString("PromptManager_Error", resourceCulture);
+            }
+        }
+        
+        internal static string PromptManager_NotFindPath {
+            get {
+                return ResourceManager.GetString("PromptManager_NotFindPath", resourceCulture);
+            }
+        }
+        
+        internal static string PromptManager_Time {
+            get {
+                return ResourceManager.GetString("PromptManager_Time", resourceCulture);
+            }
+        }
+        
+        internal static string PromptManager_UnrecognizedCommand {
+            get {
+                return ResourceManager.GetString("PromptManager_UnrecognizedCommand", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYN_noButton {
+            get {
+                return ResourceManager.GetString("QuestionYN_noButton", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYN_Title {
+            get {
+                return ResourceManager.GetString("QuestionYN_Title", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYN_yesButton {
+            get {
+                return ResourceManager.GetString("QuestionYN_yesButton", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYNC_cancelButton {
+            get {
+                return ResourceManager.GetString("QuestionYNC_cancelButton", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYNC_noButton {
+            get {
+                return ResourceManager.GetString("QuestionYNC_noButton", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYNC_Title {
+            get {
+                return ResourceManager.GetString("QuestionYNC_Title", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYNC_yesButton {
+            get {
+                return ResourceManager.GetString("QuestionYNC_yesButton", resourceCulture);
+            }
+        }
+        
+        internal static string QuestionYNNAC_cancelButton {
+            get {
+                return ResourceManager.GetString("QuestionYNNAC_cancelButton", resourceCulture);
+            }
+        }
         
         internal static string QuestionYNNAC_noButton {
             get {
@@ -54,21 +200,27 @@ namespace FenmeVik.Languages {
                 return ResourceManager.GetString("QuestionYYANC_yesToAllButton", resourceCulture);
             }
         }
-        
-        internal static string RegularExpressionValidator_InvalidRegex {
-            get {
+
+        internal static string RegularExpressionValidator_InvalidRegex
+        {
+            get
+            {
                 return ResourceManager.GetString("RegularExpressionValidator_InvalidRegex", resourceCulture);
             }
         }
-        
-        internal static string RegularExpressionValidator_NoResultFounded {
-            get {
+
+        internal static string RegularExpressionValidator_NoResultFounded
+        {
+            get
+            {
                 return ResourceManager.GetString("RegularExpressionValidator_NoResultFounded", resourceCulture);
             }
         }
-        
-        internal static string RegularExpressionValidator_ResultFounded {
-            get {
+
+        internal static string RegularExpressionValidator_ResultFounded
+        {
+            get
+            {
                 return ResourceManager.GetString("RegularExpressionValidator_ResultFounded", resourceCulture);
             }
         }
@@ -109,6 +261,24 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string ReportBug_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ReportBug_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string ReportBug_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ReportBug_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string ReportBug_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ReportBug_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string ReportBug_descriptionLabel {
             get {
                 return ResourceManager.GetString("ReportBug_descriptionLabel", resourceCulture);
@@ -139,9 +309,21 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string ReportBug_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ReportBug_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string ReportBug_requiredFieldsLabel {
             get {
                 return ResourceManager.GetString("ReportBug_requiredFieldsLabel", resourceCulture);
+            }
+        }
+        
+        internal static string ReportBug_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ReportBug_selectAllToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -160,6 +342,12 @@ namespace FenmeVik.Languages {
         internal static string ReportBug_Title {
             get {
                 return ResourceManager.GetString("ReportBug_Title", resourceCulture);
+            }
+        }
+        
+        internal static string ReportBug_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ReportBug_undoToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -190,6 +378,24 @@ namespace FenmeVik.Languages {
         internal static string SearchInFiles_closeButton {
             get {
                 return ResourceManager.GetString("SearchInFiles_closeButton", resourceCulture);
+            }
+        }
+        
+        internal static string SearchInFiles_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchInFiles_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string SearchInFiles_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchInFiles_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string SearchInFiles_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchInFiles_deleteToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -253,6 +459,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string SearchInFiles_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchInFiles_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string SearchInFiles_resizeButtonToolTip {
             get {
                 return ResourceManager.GetString("SearchInFiles_resizeButtonToolTip", resourceCulture);
@@ -289,6 +501,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string SearchInFiles_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchInFiles_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string SearchInFiles_TextToSearchEmpty {
             get {
                 return ResourceManager.GetString("SearchInFiles_TextToSearchEmpty", resourceCulture);
@@ -307,6 +525,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string SearchInFiles_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchInFiles_undoToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string searchInFilesPanel_clearToolStripButton {
             get {
                 return ResourceManager.GetString("searchInFilesPanel_clearToolStripButton", resourceCulture);
@@ -316,6 +540,12 @@ namespace FenmeVik.Languages {
         internal static string searchInFilesPanel_copyFileFullPathToolStripMenuItem {
             get {
                 return ResourceManager.GetString("searchInFilesPanel_copyFileFullPathToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string searchInFilesPanel_copyToolStripMenuItem2 {
+            get {
+                return ResourceManager.GetString("searchInFilesPanel_copyToolStripMenuItem2", resourceCulture);
             }
         }
         
@@ -340,6 +570,12 @@ namespace FenmeVik.Languages {
         internal static string searchInFilesPanel_openSelectedFilesToolStripMenuItem {
             get {
                 return ResourceManager.GetString("searchInFilesPanel_openSelectedFilesToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string searchInFilesPanel_selectAllToolStripMenuItem2 {
+            get {
+                return ResourceManager.GetString("searchInFilesPanel_selectAllToolStripMenuItem2", resourceCulture);
             }
         }
         
@@ -529,6 +765,24 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string SearchPattern_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchPattern_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string SearchPattern_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchPattern_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string SearchPattern_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchPattern_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string SearchPattern_denyRegexCheckBox {
             get {
                 return ResourceManager.GetString("SearchPattern_denyRegexCheckBox", resourceCulture);
@@ -550,6 +804,12 @@ namespace FenmeVik.Languages {
         internal static string SearchPattern_historyLabel {
             get {
                 return ResourceManager.GetString("SearchPattern_historyLabel", resourceCulture);
+            }
+        }
+        
+        internal static string SearchPattern_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchPattern_pasteToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -583,15 +843,33 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string SearchPattern_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchPattern_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string SearchPattern_Title {
             get {
                 return ResourceManager.GetString("SearchPattern_Title", resourceCulture);
             }
         }
         
+        internal static string SearchPattern_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SearchPattern_undoToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string SelectLines_cancelButton {
             get {
                 return ResourceManager.GetString("SelectLines_cancelButton", resourceCulture);
+            }
+        }
+        
+        internal static string SelectLines_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SelectLines_copyToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -616,6 +894,18 @@ namespace FenmeVik.Languages {
         internal static string SelectLines_okButton {
             get {
                 return ResourceManager.GetString("SelectLines_okButton", resourceCulture);
+            }
+        }
+        
+        internal static string SelectLines_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SelectLines_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string SelectLines_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("SelectLines_selectAllToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -805,6 +1095,18 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string ShowContent_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ShowContent_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string ShowContent_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("ShowContent_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string ShowContent_Title {
             get {
                 return ResourceManager.GetString("ShowContent_Title", resourceCulture);
@@ -868,318 +1170,6 @@ namespace FenmeVik.Languages {
         internal static string SortText_Title {
             get {
                 return ResourceManager.GetString("SortText_Title", resourceCulture);
-            }
-        }
-        
-        internal static string Splash_doNotShowCheckBox {
-            get {
-                return ResourceManager.GetString("Splash_doNotShowCheckBox", resourceCulture);
-            }
-        }
-        
-        internal static string Splash_titleLabel {
-            get {
-                return ResourceManager.GetString("Splash_titleLabel", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_closeButton {
-            get {
-                return ResourceManager.GetString("Statistics_closeButton", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_copyButtonToolTip {
-            get {
-                return ResourceManager.GetString("Statistics_copyButtonToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_domainLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_domainLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_frameworkVersionLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_frameworkVersionLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_helpLabel {
-            get {
-                return ResourceManager.GetString("Statistics_helpLabel", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_machineNameLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_machineNameLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_memoryLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_memoryLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_osLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_osLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_processorsLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_processorsLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_refreshButtonToolTip {
-            get {
-                return ResourceManager.GetString("Statistics_refreshButtonToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_Title {
-            get {
-                return ResourceManager.GetString("Statistics_Title", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_usernameLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_usernameLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string Statistics_workingDirectoryLabel1 {
-            get {
-                return ResourceManager.GetString("Statistics_workingDirectoryLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_CheckNewVersion {
-            get {
-                return ResourceManager.GetString("SystemUtil_CheckNewVersion", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_New {
-            get {
-                return ResourceManager.GetString("SystemUtil_New", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_NewAndPaste {
-            get {
-                return ResourceManager.GetString("SystemUtil_NewAndPaste", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_OpenFile {
-            get {
-                return ResourceManager.GetString("SystemUtil_OpenFile", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_OpenSession {
-            get {
-                return ResourceManager.GetString("SystemUtil_OpenSession", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_OSOther {
-            get {
-                return ResourceManager.GetString("SystemUtil_OSOther", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_SearchInFiles {
-            get {
-                return ResourceManager.GetString("SystemUtil_SearchInFiles", resourceCulture);
-            }
-        }
-        
-        internal static string SystemUtil_WebSite {
-            get {
-                return ResourceManager.GetString("SystemUtil_WebSite", resourceCulture);
-            }
-        }
-        
-        internal static string TabEncoding_cancelButton {
-            get {
-                return ResourceManager.GetString("TabEncoding_cancelButton", resourceCulture);
-            }
-        }
-        
-        internal static string TabEncoding_changeIntoComboBoxItems {
-            get {
-                return ResourceManager.GetString("TabEncoding_changeIntoComboBoxItems", resourceCulture);
-            }
-        }
-        
-        internal static string TabEncoding_encodingLabel {
-            get {
-                return ResourceManager.GetString("TabEncoding_encodingLabel", resourceCulture);
-            }
-        }
-        
-        internal static string TabEncoding_helpLabel {
-            get {
-                return ResourceManager.GetString("TabEncoding_helpLabel", resourceCulture);
-            }
-        }
-        
-        internal static string TabEncoding_saveButton {
-            get {
-                return ResourceManager.GetString("TabEncoding_saveButton", resourceCulture);
-            }
-        }
-        
-        internal static string TabEncoding_Title {
-            get {
-                return ResourceManager.GetString("TabEncoding_Title", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_ErrorCompare {
-            get {
-                return ResourceManager.GetString("TabManager_ErrorCompare", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_LineNumbersDisabled {
-            get {
-                return ResourceManager.GetString("TabManager_LineNumbersDisabled", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_SaveUntitled {
-            get {
-                return ResourceManager.GetString("TabManager_SaveUntitled", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_TabAlmostEquals_Returns {
-            get {
-                return ResourceManager.GetString("TabManager_TabAlmostEquals_Returns", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_TabAlmostEquals_ReturnsAndSpaces {
-            get {
-                return ResourceManager.GetString("TabManager_TabAlmostEquals_ReturnsAndSpaces", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_TabAlmostEquals_Spaces {
-            get {
-                return ResourceManager.GetString("TabManager_TabAlmostEquals_Spaces", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_TabDifferents {
-            get {
-                return ResourceManager.GetString("TabManager_TabDifferents", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_TabEquals {
-            get {
-                return ResourceManager.GetString("TabManager_TabEquals", resourceCulture);
-            }
-        }
-        
-        internal static string TabManager_TabMerged {
-            get {
-                return ResourceManager.GetString("TabManager_TabMerged", resourceCulture);
-            }
-        }
-        
-        internal static string TabPageObject_WrongObject {
-            get {
-                return ResourceManager.GetString("TabPageObject_WrongObject", resourceCulture);
-            }
-        }
-        
-        internal static string tabPanel_closeAllToolStripButton {
-            get {
-                return ResourceManager.GetString("tabPanel_closeAllToolStripButton", resourceCulture);
-            }
-        }
-        
-        internal static string tabPanel_moveTabDownToolStripButton {
-            get {
-                return ResourceManager.GetString("tabPanel_moveTabDownToolStripButton", resourceCulture);
-            }
-        }
-        
-        internal static string tabPanel_moveTabFirstToolStripButton {
-            get {
-                return ResourceManager.GetString("tabPanel_moveTabFirstToolStripButton", resourceCulture);
-            }
-        }
-        
-        internal static string tabPanel_moveTabLastToolStripButton {
-            get {
-                return ResourceManager.GetString("tabPanel_moveTabLastToolStripButton", resourceCulture);
-            }
-        }
-        
-        internal static string tabPanel_moveTabUpToolStripButton {
-            get {
-                return ResourceManager.GetString("tabPanel_moveTabUpToolStripButton", resourceCulture);
-            }
-        }
-        
-        internal static string tabPanel_sortTabsAlphabeticallyToolStripButton {
-            get {
-                return ResourceManager.GetString("tabPanel_sortTabsAlphabeticallyToolStripButton", resourceCulture);
-            }
-        }
-        
-        internal static string TabsSwitch_backButtonToolTip {
-            get {
-                return ResourceManager.GetString("TabsSwitch_backButtonToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string TabsSwitch_nextButtonToolTip {
-            get {
-                return ResourceManager.GetString("TabsSwitch_nextButtonToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string TabsSwitch_pagingLabel {
-            get {
-                return ResourceManager.GetString("TabsSwitch_pagingLabel", resourceCulture);
-            }
-        }
-        
-        internal static string TabsSwitch_Title {
-            get {
-                return ResourceManager.GetString("TabsSwitch_Title", resourceCulture);
-            }
-        }
-        
-        internal static string TagEntry_cancelButton {
-            get {
-                return ResourceManager.GetString("TagEntry_cancelButton", resourceCulture);
-            }
-        }
-        
-        internal static string TagEntry_completeRadioButton {
-            get {
-                return ResourceManager.GetString("TagEntry_completeRadioButton", resourceCulture);
-            }
-        }
-        
-        internal static string TagEntry_customRadioButton {
-            get {
-                return ResourceManager.GetString("TagEntry_customRadioButton", resourceCulture);
             }
         }
     }

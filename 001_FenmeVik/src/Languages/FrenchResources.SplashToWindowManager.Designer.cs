@@ -1,9 +1,327 @@
 namespace FenmeVik.Languages {
-    internal partial class EnglishResources {
+    internal partial class FrenchResources {
+        
+        internal static string Splash_doNotShowCheckBox {
+            get {
+                return ResourceManager.GetString("Splash_doNotShowCheckBox", resourceCulture);
+            }
+        }
+        
+        internal static string Splash_titleLabel {
+            get {
+                return ResourceManager.GetString("Splash_titleLabel", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_closeButton {
+            get {
+                return ResourceManager.GetString("Statistics_closeButton", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_copyButtonToolTip {
+            get {
+                return ResourceManager.GetString("Statistics_copyButtonToolTip", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Statistics_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_domainLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_domainLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_frameworkVersionLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_frameworkVersionLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_helpLabel {
+            get {
+                return ResourceManager.GetString("Statistics_helpLabel", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_machineNameLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_machineNameLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_memoryLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_memoryLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_osLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_osLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_processorsLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_processorsLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_refreshButtonToolTip {
+            get {
+                return ResourceManager.GetString("Statistics_refreshButtonToolTip", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Statistics_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_Title {
+            get {
+                return ResourceManager.GetString("Statistics_Title", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_usernameLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_usernameLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string Statistics_workingDirectoryLabel1 {
+            get {
+                return ResourceManager.GetString("Statistics_workingDirectoryLabel1", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_CheckNewVersion {
+            get {
+                return ResourceManager.GetString("SystemUtil_CheckNewVersion", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_New {
+            get {
+                return ResourceManager.GetString("SystemUtil_New", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_NewAndPaste {
+            get {
+                return ResourceManager.GetString("SystemUtil_NewAndPaste", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_OpenFile {
+            get {
+                return ResourceManager.GetString("SystemUtil_OpenFile", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_OpenSession {
+            get {
+                return ResourceManager.GetString("SystemUtil_OpenSession", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_OSOther {
+            get {
+                return ResourceManager.GetString("SystemUtil_OSOther", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_SearchInFiles {
+            get {
+                return ResourceManager.GetString("SystemUtil_SearchInFiles", resourceCulture);
+            }
+        }
+        
+        internal static string SystemUtil_WebSite {
+            get {
+                return ResourceManager.GetString("SystemUtil_WebSite", resourceCulture);
+            }
+        }
+        
+        internal static string TabEncoding_cancelButton {
+            get {
+                return ResourceManager.GetString("TabEncoding_cancelButton", resourceCulture);
+            }
+        }
+        
+        internal static string TabEncoding_changeIntoComboBoxItems {
+            get {
+                return ResourceManager.GetString("TabEncoding_changeIntoComboBoxItems", resourceCulture);
+            }
+        }
+        
+        internal static string TabEncoding_encodingLabel {
+            get {
+                return ResourceManager.GetString("TabEncoding_encodingLabel", resourceCulture);
+            }
+        }
+        
+        internal static string TabEncoding_helpLabel {
+            get {
+                return ResourceManager.GetString("TabEncoding_helpLabel", resourceCulture);
+            }
+        }
+        
+        internal static string TabEncoding_saveButton {
+            get {
+                return ResourceManager.GetString("TabEncoding_saveButton", resourceCulture);
+            }
+        }
+        
+        internal static string TabEncoding_Title {
+            get {
+                return ResourceManager.GetString("TabEncoding_Title", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_ErrorCompare {
+            get {
+                return ResourceManager.GetString("TabManager_ErrorCompare", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_LineNumbersDisabled {
+            get {
+                return ResourceManager.GetString("TabManager_LineNumbersDisabled", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_SaveUntitled {
+            get {
+                return ResourceManager.GetString("TabManager_SaveUntitled", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_TabAlmostEquals_Returns {
+            get {
+                return ResourceManager.GetString("TabManager_TabAlmostEquals_Returns", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_TabAlmostEquals_ReturnsAndSpaces {
+            get {
+                return ResourceManager.GetString("TabManager_TabAlmostEquals_ReturnsAndSpaces", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_TabAlmostEquals_Spaces {
+            get {
+                return ResourceManager.GetString("TabManager_TabAlmostEquals_Spaces", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_TabDifferents {
+            get {
+                return ResourceManager.GetString("TabManager_TabDifferents", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_TabEquals {
+            get {
+                return ResourceManager.GetString("TabManager_TabEquals", resourceCulture);
+            }
+        }
+        
+        internal static string TabManager_TabMerged {
+            get {
+                return ResourceManager.GetString("TabManager_TabMerged", resourceCulture);
+            }
+        }
+        
+        internal static string TabPageObject_WrongObject {
+            get {
+                return ResourceManager.GetString("TabPageObject_WrongObject", resourceCulture);
+            }
+        }
+        
+        internal static string tabPanel_closeAllToolStripButton {
+            get {
+                return ResourceManager.GetString("tabPanel_closeAllToolStripButton", resourceCulture);
+            }
+        }
+        
+        internal static string tabPanel_moveTabDownToolStripButton {
+            get {
+                return ResourceManager.GetString("tabPanel_moveTabDownToolStripButton", resourceCulture);
+            }
+        }
+        
+        internal static string tabPanel_moveTabFirstToolStripButton {
+            get {
+                return ResourceManager.GetString("tabPanel_moveTabFirstToolStripButton", resourceCulture);
+            }
+        }
+        
+        internal static string tabPanel_moveTabLastToolStripButton {
+            get {
+                return ResourceManager.GetString("tabPanel_moveTabLastToolStripButton", resourceCulture);
+            }
+        }
+        
+        internal static string tabPanel_moveTabUpToolStripButton {
+            get {
+                return ResourceManager.GetString("tabPanel_moveTabUpToolStripButton", resourceCulture);
+            }
+        }
+        
+        internal static string tabPanel_sortTabsAlphabeticallyToolStripButton {
+            get {
+                return ResourceManager.GetString("tabPanel_sortTabsAlphabeticallyToolStripButton", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_cancelButton {
+            get {
+                return ResourceManager.GetString("TagEntry_cancelButton", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_completeRadioButton {
+            get {
+                return ResourceManager.GetString("TagEntry_completeRadioButton", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("TagEntry_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_customRadioButton {
+            get {
+                return ResourceManager.GetString("TagEntry_customRadioButton", resourceCulture);
+            }
+        }
         
         internal static string TagEntry_CustomTagTypeEmpty {
             get {
                 return ResourceManager.GetString("TagEntry_CustomTagTypeEmpty", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("TagEntry_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("TagEntry_deleteToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -31,6 +349,18 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string TagEntry_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("TagEntry_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("TagEntry_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string TagEntry_shortRadioButton {
             get {
                 return ResourceManager.GetString("TagEntry_shortRadioButton", resourceCulture);
@@ -52,6 +382,12 @@ namespace FenmeVik.Languages {
         internal static string TagEntry_typeGroupBox {
             get {
                 return ResourceManager.GetString("TagEntry_typeGroupBox", resourceCulture);
+            }
+        }
+        
+        internal static string TagEntry_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("TagEntry_undoToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -121,6 +457,24 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Templates_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Templates_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Templates_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Templates_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Templates_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Templates_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Templates_descriptionLabel {
             get {
                 return ResourceManager.GetString("Templates_descriptionLabel", resourceCulture);
@@ -151,9 +505,21 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Templates_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Templates_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Templates_removeButtonToolTip {
             get {
                 return ResourceManager.GetString("Templates_removeButtonToolTip", resourceCulture);
+            }
+        }
+        
+        internal static string Templates_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Templates_selectAllToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -172,6 +538,12 @@ namespace FenmeVik.Languages {
         internal static string Templates_toolGroupBox1 {
             get {
                 return ResourceManager.GetString("Templates_toolGroupBox1", resourceCulture);
+            }
+        }
+        
+        internal static string Templates_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Templates_undoToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -295,6 +667,24 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Tools_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Tools_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Tools_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Tools_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string Tools_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Tools_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Tools_descriptionLabel {
             get {
                 return ResourceManager.GetString("Tools_descriptionLabel", resourceCulture);
@@ -325,6 +715,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Tools_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Tools_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Tools_removeButtonToolTip {
             get {
                 return ResourceManager.GetString("Tools_removeButtonToolTip", resourceCulture);
@@ -343,6 +739,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string Tools_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Tools_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string Tools_Title {
             get {
                 return ResourceManager.GetString("Tools_Title", resourceCulture);
@@ -352,6 +754,12 @@ namespace FenmeVik.Languages {
         internal static string Tools_toolGroupBox1 {
             get {
                 return ResourceManager.GetString("Tools_toolGroupBox1", resourceCulture);
+            }
+        }
+        
+        internal static string Tools_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("Tools_undoToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -421,9 +829,21 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string UrlEncode_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEncode_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string UrlEncode_decodeButtonToolTip {
             get {
                 return ResourceManager.GetString("UrlEncode_decodeButtonToolTip", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEncode_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEncode_deleteToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -451,6 +871,12 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string UrlEncode_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEncode_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string UrlEncode_stringToEncodeLabel {
             get {
                 return ResourceManager.GetString("UrlEncode_stringToEncodeLabel", resourceCulture);
@@ -460,6 +886,24 @@ namespace FenmeVik.Languages {
         internal static string UrlEncode_Title {
             get {
                 return ResourceManager.GetString("UrlEncode_Title", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEncode_toolStripMenuItem1 {
+            get {
+                return ResourceManager.GetString("UrlEncode_toolStripMenuItem1", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEncode_toolStripMenuItem2 {
+            get {
+                return ResourceManager.GetString("UrlEncode_toolStripMenuItem2", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEncode_undoToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEncode_undoToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -475,6 +919,24 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string UrlEntry_copyToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEntry_copyToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEntry_cutToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEntry_cutToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEntry_deleteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEntry_deleteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string UrlEntry_helpLabel {
             get {
                 return ResourceManager.GetString("UrlEntry_helpLabel", resourceCulture);
@@ -487,15 +949,27 @@ namespace FenmeVik.Languages {
             }
         }
         
+        internal static string UrlEntry_pasteToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEntry_pasteToolStripMenuItem", resourceCulture);
+            }
+        }
+        
+        internal static string UrlEntry_selectAllToolStripMenuItem {
+            get {
+                return ResourceManager.GetString("UrlEntry_selectAllToolStripMenuItem", resourceCulture);
+            }
+        }
+        
         internal static string UrlEntry_Title {
             get {
                 return ResourceManager.GetString("UrlEntry_Title", resourceCulture);
             }
         }
         
-        internal static string UrlEntry_Title_FavouriteMode {
+        internal static string UrlEntry_undoToolStripMenuItem {
             get {
-                return ResourceManager.GetString("UrlEntry_Title_FavouriteMode", resourceCulture);
+                return ResourceManager.GetString("UrlEntry_undoToolStripMenuItem", resourceCulture);
             }
         }
         
@@ -724,198 +1198,6 @@ namespace FenmeVik.Languages {
         internal static string WindowManager_TextEmpty {
             get {
                 return ResourceManager.GetString("WindowManager_TextEmpty", resourceCulture);
-            }
-        }
-        
-        internal static string XmlEditor_closeButton {
-            get {
-                return ResourceManager.GetString("XmlEditor_closeButton", resourceCulture);
-            }
-        }
-        
-        internal static string XmlEditor_collapseButtonToolTip {
-            get {
-                return ResourceManager.GetString("XmlEditor_collapseButtonToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string XmlEditor_copyToolStripMenuItem {
-            get {
-                return ResourceManager.GetString("XmlEditor_copyToolStripMenuItem", resourceCulture);
-            }
-        }
-        
-        internal static string XmlEditor_Error {
-            get {
-                return ResourceManager.GetString("XmlEditor_Error", resourceCulture);
-            }
-        }
-        
-        internal static string XmlEditor_expandButtonToolTip {
-            get {
-                return ResourceManager.GetString("XmlEditor_expandButtonToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string XmlEditor_Title {
-            get {
-                return ResourceManager.GetString("XmlEditor_Title", resourceCulture);
-            }
-        }
-        
-        internal static string XmlValidator_Error {
-            get {
-                return ResourceManager.GetString("XmlValidator_Error", resourceCulture);
-            }
-        }
-        
-        internal static string XmlValidator_Success {
-            get {
-                return ResourceManager.GetString("XmlValidator_Success", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_closeButton {
-            get {
-                return ResourceManager.GetString("ZipExtract_closeButton", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_copyArchiveContentPictureBoxToolTip {
-            get {
-                return ResourceManager.GetString("ZipExtract_copyArchiveContentPictureBoxToolTip", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_extractSelectedFilesButton {
-            get {
-                return ResourceManager.GetString("ZipExtract_extractSelectedFilesButton", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_filenameLabel1 {
-            get {
-                return ResourceManager.GetString("ZipExtract_filenameLabel1", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_helpLabel {
-            get {
-                return ResourceManager.GetString("ZipExtract_helpLabel", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_Title {
-            get {
-                return ResourceManager.GetString("ZipExtract_Title", resourceCulture);
-            }
-        }
-        
-        internal static string ZipExtract_zipContentLabel {
-            get {
-                return ResourceManager.GetString("ZipExtract_zipContentLabel", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_Bytes {
-            get {
-                return ResourceManager.GetString("ZipManager_Bytes", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_CanDecompressColumn {
-            get {
-                return ResourceManager.GetString("ZipManager_CanDecompressColumn", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_CompressedSizeColumn {
-            get {
-                return ResourceManager.GetString("ZipManager_CompressedSizeColumn", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_DateTimeColumn {
-            get {
-                return ResourceManager.GetString("ZipManager_DateTimeColumn", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_DirectoryColumn {
-            get {
-                return ResourceManager.GetString("ZipManager_DirectoryColumn", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_ExtractSuccess {
-            get {
-                return ResourceManager.GetString("ZipManager_ExtractSuccess", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_FileDialog {
-            get {
-                return ResourceManager.GetString("ZipManager_FileDialog", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_FilesNotSaved {
-            get {
-                return ResourceManager.GetString("ZipManager_FilesNotSaved", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_folderBrowserDialogDescription {
-            get {
-                return ResourceManager.GetString("ZipManager_folderBrowserDialogDescription", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_NameColumn {
-            get {
-                return ResourceManager.GetString("ZipManager_NameColumn", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_No {
-            get {
-                return ResourceManager.GetString("ZipManager_No", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_NoContent {
-            get {
-                return ResourceManager.GetString("ZipManager_NoContent", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_OriginalSizeColumn {
-            get {
-                return ResourceManager.GetString("ZipManager_OriginalSizeColumn", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_OverwriteQuestion {
-            get {
-                return ResourceManager.GetString("ZipManager_OverwriteQuestion", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_SaveAllFiles {
-            get {
-                return ResourceManager.GetString("ZipManager_SaveAllFiles", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_Saved {
-            get {
-                return ResourceManager.GetString("ZipManager_Saved", resourceCulture);
-            }
-        }
-        
-        internal static string ZipManager_Yes {
-            get {
-                return ResourceManager.GetString("ZipManager_Yes", resourceCulture);
             }
         }
     }

@@ -6,7 +6,7 @@ namespace FenmeVik.Languages {
     // class via a tool like ResGen or Visual Studio.
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
-    internal partial class LocalizedStrings3 {
+    internal partial class ItalianResources {
         
         internal static string Form1_copyFileNamesToolStripMenuItem {
             get {

@@ -1,5 +1,5 @@
 namespace FenmeVik.Languages {
-    internal partial class LocalizedStrings3 {
+    internal partial class ItalianResources {
         
         internal static string Form1_resetSettingsToolStripMenuItem {
             get {

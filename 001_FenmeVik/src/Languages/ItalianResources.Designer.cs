@@ -8,14 +8,14 @@ namespace FenmeVik.Languages {
     // con l'opzione /str oppure ricompilare il progetto VS.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal partial class LocalizedStrings3 {
+    internal partial class ItalianResources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal LocalizedStrings3() {
+        internal ItalianResources() {
         }
         
         /// <summary>
@@ -25,7 +25,7 @@ namespace FenmeVik.Languages {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FenmeVik.Languages.it", typeof(LocalizedStrings3).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FenmeVik.Languages.it", typeof(ItalianResources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -2,7 +2,7 @@ namespace FenmeVik.Languages {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
-    internal partial class LocalizedStrings3 {
+    internal partial class ItalianResources {
         
         internal static string NameEntry_Title_DropboxFileDialog {
             get {

@@ -6,7 +6,7 @@ namespace FenmeVik.Languages {
     // à l'aide d'un outil, tel que ResGen ou Visual Studio.
     // Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis réexécutez ResGen
     // avec l'option /str ou régénérez votre projet VS.
-    internal partial class LocalizedStrings2 {
+    internal partial class FrenchResources {
         
         internal static string XmlEditor_closeButton {
             get {
